@@ -10,6 +10,7 @@ using www.zentario.com.frahtm.HpSvcW.html1;
 using www.zentario.com.frahtm.HpSvcW.html2;
 using www.zentario.com.frahtm.HpSvcW.html3;
 using www.zentario.com.frahtm.HpSvcW.html5;
+using THpSvcWTableauBooleens = www.zentario.com.frahtm.HpSvcW.html2.THpSvcWTableauBooleens;
 
 [ServiceContract(Namespace = "http://www.zentario.com/frahtm/HpSvcW.html", ConfigurationName = "IHpSvcWEtudiants")]
 [GeneratedCode("System.ServiceModel", "3.0.0.0")]

@@ -5,6 +5,8 @@ using www.zentario.com.frahtm.HpSvcW.html1;
 using www.zentario.com.frahtm.HpSvcW.html2;
 using www.zentario.com.frahtm.HpSvcW.html3;
 using www.zentario.com.frahtm.HpSvcW.html4;
+using THpSvcWTableauBooleens = www.zentario.com.frahtm.HpSvcW.html2.THpSvcWTableauBooleens;
+using THpSvcWTableauClesTDOptions = www.zentario.com.frahtm.HpSvcW.html2.THpSvcWTableauClesTDOptions;
 
 
 [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
