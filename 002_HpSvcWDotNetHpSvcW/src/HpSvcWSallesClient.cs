@@ -1,5 +1,4 @@
 namespace HpSvcWDotNet.HpSvcW {
-    using HpSvcWAuthentification;
     using System.Xml.Serialization;
     using System.ServiceModel;
     

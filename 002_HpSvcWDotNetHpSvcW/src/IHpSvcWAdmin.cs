@@ -3,7 +3,7 @@ namespace HpSvcWDotNet.HpSvcW {
     using System.CodeDom.Compiler;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.editeur.example/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWAdmin")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWAdmin")]
     public interface IHpSvcWAdmin {
         
         [System.ServiceModel.DataContractFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc)]

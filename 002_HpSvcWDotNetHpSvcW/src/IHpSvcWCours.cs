@@ -1,7 +1,7 @@
 namespace HpSvcWDotNet.HpSvcW {
     #pragma warning disable 1591
 
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.editor.example/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWCours")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWCours")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface IHpSvcWCours {
         

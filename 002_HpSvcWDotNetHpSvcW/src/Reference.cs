@@ -266,4 +266,95 @@ namespace HpSvcWDotNet.HpSvcW {
     [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesRubriques", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
     public class THpSvcWTableauClesRubriques : System.Collections.Generic.List<uint> {
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauBooleens", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="boolean")]
+    public class THpSvcWTableauBooleens : System.Collections.Generic.List<bool> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauChaines", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="string")]
+    public class THpSvcWTableauChaines : System.Collections.Generic.List<string> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesApportsCursus", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesApportsCursus : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesCours", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesCours : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesCursus", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesCursus : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesEnseignants", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesEnseignants : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesMatieres", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesMatieres : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesMatieresCursus", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesMatieresCursus : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesModules", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesModules : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesPromotions", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauClesPromotions : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDates", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="date")]
+    public class THpSvcWTableauDates : System.Collections.Generic.List<string> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauEntiersNS", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    public class THpSvcWTableauEntiersNS : System.Collections.Generic.List<uint> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauSemaines", Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ItemName="unsignedShort")]
+    public class THpSvcWTableauSemaines : System.Collections.Generic.List<ushort> {
+    }
 }
