@@ -1,0 +1,128 @@
+// Stand-in for the timetabling server's HpSvcW web service: HTTP and SOAP 1.1 handling.
+// The operation comes from the SOAPAction header, matched against the Actions of both parts' contracts.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace HpSvcWServeur {
+    public class Serveur {
+        const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        readonly HttpListener ecoute = new HttpListener();
+        readonly Dictionary<string, MethodInfo> operations = new Dictionary<string, MethodInfo>();
+        readonly Registre registre;
+
+        public Serveur(string prefixe) {
+            ecoute.Prefixes.Add(prefixe);
+            foreach (Assembly partie in new[] { typeof(IHpSvcWAdmin).Assembly, typeof(HpSvcWDotNet.HpSvcW.IHpSvcWAdmin).Assembly })
+                foreach (Type contrat in partie.GetTypes())
+                    if (contrat.IsInterface && contrat.IsDefined(typeof(ServiceContractAttribute), false))
+                        foreach (MethodInfo operation in contrat.GetMethods()) {
+                            OperationContractAttribute attribut = (OperationContractAttribute)Attribute.GetCustomAttribute(operation, typeof(OperationContractAttribute));
+                            if (attribut != null) operations[attribut.Action] = operation;
+                        }
+            registre = new Registre(operations.Values);
+        }
+
+        public void Demarrer() {
+            ecoute.Start();
+            new Thread(Ecouter) { IsBackground = true }.Start();
+        }
+
+        public void Arreter() {
+            ecoute.Close();
+        }
+
+        void Ecouter() {
+            while (true) {
+                HttpListenerContext contexte;
+                try { contexte = ecoute.GetContext(); }
+                catch (Exception) { return; } // the listener was stopped
+                ThreadPool.QueueUserWorkItem(_ => Repondre(contexte));
+            }
+        }
+
+        void Repondre(HttpListenerContext contexte) {
+            byte[] reponse;
+            try {
+                reponse = Traiter(contexte.Request.Headers["SOAPAction"], contexte.Request.InputStream);
+                contexte.Response.StatusCode = 200;
+            } catch (Exception e) {
+                reponse = Faute(e.Message);
+                contexte.Response.StatusCode = 500;
+            }
+            contexte.Response.ContentType = "text/xml; charset=utf-8";
+            contexte.Response.ContentLength64 = reponse.Length;
+            contexte.Response.OutputStream.Write(reponse, 0, reponse.Length);
+            contexte.Response.Close();
+        }
+
+        byte[] Traiter(string action, Stream corps) {
+            MethodInfo operation;
+            if (action == null || !operations.TryGetValue(action.Trim('"'), out operation))
+                throw new InvalidOperationException("Action inconnue : " + action);
+            XmlDocument document = new XmlDocument();
+            document.Load(corps);
+            XmlElement body = document.DocumentElement == null ? null : document.DocumentElement["Body", Soap];
+            XmlElement appel = body == null ? null : body.FirstChild as XmlElement;
+            if (appel == null || appel.LocalName != operation.Name)
+                throw new InvalidOperationException("Requête illisible pour " + operation.Name);
+            ParameterInfo[] parametres = operation.GetParameters();
+            object[] valeurs = new object[parametres.Length];
+            string espace = appel.NamespaceURI;
+            for (int i = 0; i < parametres.Length; i++) {
+                if (parametres[i].IsOut) continue;
+                XmlElement partie = appel[Nom(parametres[i]), appel.NamespaceURI] ?? appel[Nom(parametres[i]), ""];
+                if (partie == null)
+                    throw new InvalidOperationException("Paramètre manquant : " + Nom(parametres[i]));
+                espace = partie.NamespaceURI;
+                DataContractSerializer lecteur = new DataContractSerializer(parametres[i].ParameterType, partie.LocalName, partie.NamespaceURI);
+                valeurs[i] = lecteur.ReadObject(new XmlNodeReader(partie));
+            }
+            object resultat;
+            lock (registre) resultat = registre.Executer(operation, valeurs);
+
+            MemoryStream sortie = new MemoryStream();
+            using (XmlWriter ecrivain = XmlWriter.Create(sortie, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
+                ecrivain.WriteStartElement("s", "Envelope", Soap);
+                ecrivain.WriteStartElement("s", "Body", Soap);
+                ecrivain.WriteStartElement(operation.Name + "Response", appel.NamespaceURI);
+                if (operation.ReturnType != typeof(void))
+                    new DataContractSerializer(operation.ReturnType, "return", espace).WriteObject(ecrivain, resultat);
+                for (int i = 0; i < parametres.Length; i++)
+                    if (parametres[i].IsOut)
+                        new DataContractSerializer(parametres[i].ParameterType.GetElementType(), Nom(parametres[i]), espace).WriteObject(ecrivain, valeurs[i]);
+                ecrivain.WriteEndElement();
+                ecrivain.WriteEndElement();
+                ecrivain.WriteEndElement();
+            }
+            return sortie.ToArray();
+        }
+
+        static string Nom(ParameterInfo parametre) {
+            MessageParameterAttribute attribut = (MessageParameterAttribute)Attribute.GetCustomAttribute(parametre, typeof(MessageParameterAttribute));
+            return attribut == null ? parametre.Name : attribut.Name;
+        }
+
+        static byte[] Faute(string message) {
+            MemoryStream sortie = new MemoryStream();
+            using (XmlWriter ecrivain = XmlWriter.Create(sortie, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
+                ecrivain.WriteStartElement("s", "Envelope", Soap);
+                ecrivain.WriteStartElement("s", "Body", Soap);
+                ecrivain.WriteStartElement("s", "Fault", Soap);
+                ecrivain.WriteElementString("faultcode", "s:Client");
+                ecrivain.WriteElementString("faultstring", message);
+                ecrivain.WriteEndElement();
+                ecrivain.WriteEndElement();
+                ecrivain.WriteEndElement();
+            }
+            return sortie.ToArray();
+        }
+    }
+}
