@@ -193,12 +193,15 @@ namespace HpSvcWServeur {
             return champ != null;
         }
 
+        // Parameters of a creation whose field the reading operations name otherwise.
+        static readonly Dictionary<string, string> Renommes = new Dictionary<string, string> {
+            { Absence + ".DateDebut", "DateHeureDebut" }, { Absence + ".DateFin", "DateHeureFin" },
+            { Absence + ".Justifie", "EstJustifiee" }, { "CourAnnule.Motif", "MotifAnnulation" } };
+
         static string Champ(string sorte, ParameterInfo parametre) {
-            string champ = Norme(parametre.Name.Substring(1));
-            if (sorte == Absence && champ == "DateDebut") return "DateHeureDebut";
-            if (sorte == Absence && champ == "DateFin") return "DateHeureFin";
-            if (sorte == Absence && champ == "Justifie") return "EstJustifiee";
-            return champ;
+            string champ = Norme(parametre.Name.Substring(1)), renomme;
+            if (champ.EndsWith(sorte) && champ.Length > sorte.Length) champ = champ.Substring(0, champ.Length - sorte.Length); // ADomaineCours
+            return Renommes.TryGetValue(sorte + "." + champ, out renomme) ? renomme : champ;
         }
 
         bool ChampsConnus(string sorte, ParameterInfo[] parametres) {

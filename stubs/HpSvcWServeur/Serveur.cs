@@ -1,13 +1,15 @@
 // Stand-in for the timetabling server's HpSvcW web service: HTTP and SOAP 1.1 handling.
-// The operation comes from the SOAPAction header, matched against the Actions of both parts' contracts.
+// The operation comes from the SOAPAction header: the contract version names the part, then the contract and the operation.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml;
 
@@ -15,19 +17,19 @@ namespace HpSvcWServeur {
     public class Serveur {
         const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         readonly HttpListener ecoute = new HttpListener();
-        readonly Dictionary<string, MethodInfo> operations = new Dictionary<string, MethodInfo>();
+        // The Action urn:<version>:<contract>#<operation> names the part by its contract version.
+        readonly Dictionary<string, Type[]> versions = new Dictionary<string, Type[]> {
+            { "HpSvcW2013_SansTypeSimple", Contrats(typeof(IHpSvcWAdmin).Assembly) },
+            { "HpSvcW2010_SansTypeSimple", Contrats(typeof(HpSvcWDotNet.HpSvcW.IHpSvcWAdmin).Assembly) } };
         readonly Registre registre;
 
         public Serveur(string prefixe) {
             ecoute.Prefixes.Add(prefixe);
-            foreach (Assembly partie in new[] { typeof(IHpSvcWAdmin).Assembly, typeof(HpSvcWDotNet.HpSvcW.IHpSvcWAdmin).Assembly })
-                foreach (Type contrat in partie.GetTypes())
-                    if (contrat.IsInterface && contrat.IsDefined(typeof(ServiceContractAttribute), false))
-                        foreach (MethodInfo operation in contrat.GetMethods()) {
-                            OperationContractAttribute attribut = (OperationContractAttribute)Attribute.GetCustomAttribute(operation, typeof(OperationContractAttribute));
-                            if (attribut != null) operations[attribut.Action] = operation;
-                        }
-            registre = new Registre(operations.Values);
+            registre = new Registre(versions.Values.SelectMany(contrats => contrats).SelectMany(contrat => contrat.GetMethods()));
+        }
+
+        static Type[] Contrats(Assembly partie) {
+            return partie.GetTypes().Where(type => type.IsInterface && type.IsDefined(typeof(ServiceContractAttribute), false)).ToArray();
         }
 
         public void Demarrer() {
@@ -64,8 +66,10 @@ namespace HpSvcWServeur {
         }
 
         byte[] Traiter(string action, Stream corps) {
-            MethodInfo operation;
-            if (action == null || !operations.TryGetValue(action.Trim('"'), out operation))
+            Match nom = Regex.Match(action ?? "", "^\"?urn:(\\w+):(\\w+)#(\\w+)\"?$");
+            Type contrat = nom.Success && versions.ContainsKey(nom.Groups[1].Value) ? versions[nom.Groups[1].Value].FirstOrDefault(c => c.Name == nom.Groups[2].Value) : null;
+            MethodInfo operation = contrat == null ? null : contrat.GetMethod(nom.Groups[3].Value);
+            if (operation == null)
                 throw new InvalidOperationException("Action inconnue : " + action);
             XmlDocument document = new XmlDocument();
             document.Load(corps);
