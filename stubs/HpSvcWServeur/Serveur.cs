@@ -92,21 +92,13 @@ namespace HpSvcWServeur {
             object resultat;
             lock (registre) resultat = registre.Executer(operation, valeurs);
 
-            MemoryStream sortie = new MemoryStream();
-            using (XmlWriter ecrivain = XmlWriter.Create(sortie, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
-                ecrivain.WriteStartElement("s", "Envelope", Soap);
-                ecrivain.WriteStartElement("s", "Body", Soap);
-                ecrivain.WriteStartElement(operation.Name + "Response", appel.NamespaceURI);
+            return Enveloppe(operation.Name + "Response", appel.NamespaceURI, ecrivain => {
                 if (operation.ReturnType != typeof(void))
                     new DataContractSerializer(operation.ReturnType, "return", espace).WriteObject(ecrivain, resultat);
                 for (int i = 0; i < parametres.Length; i++)
                     if (parametres[i].IsOut)
                         new DataContractSerializer(parametres[i].ParameterType.GetElementType(), Nom(parametres[i]), espace).WriteObject(ecrivain, valeurs[i]);
-                ecrivain.WriteEndElement();
-                ecrivain.WriteEndElement();
-                ecrivain.WriteEndElement();
-            }
-            return sortie.ToArray();
+            });
         }
 
         static string Nom(ParameterInfo parametre) {
@@ -115,13 +107,20 @@ namespace HpSvcWServeur {
         }
 
         static byte[] Faute(string message) {
+            return Enveloppe("Fault", Soap, ecrivain => {
+                ecrivain.WriteElementString("faultcode", "s:Client");
+                ecrivain.WriteElementString("faultstring", message);
+            });
+        }
+
+        // A SOAP 1.1 envelope whose body holds one element, written by contenu.
+        static byte[] Enveloppe(string element, string espace, Action<XmlWriter> contenu) {
             MemoryStream sortie = new MemoryStream();
             using (XmlWriter ecrivain = XmlWriter.Create(sortie, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
                 ecrivain.WriteStartElement("s", "Envelope", Soap);
                 ecrivain.WriteStartElement("s", "Body", Soap);
-                ecrivain.WriteStartElement("s", "Fault", Soap);
-                ecrivain.WriteElementString("faultcode", "s:Client");
-                ecrivain.WriteElementString("faultstring", message);
+                ecrivain.WriteStartElement(element, espace);
+                contenu(ecrivain);
                 ecrivain.WriteEndElement();
                 ecrivain.WriteEndElement();
                 ecrivain.WriteEndElement();
