@@ -66,9 +66,7 @@ namespace HpSvcWServeur {
             }
 
             if ((m = Regex.Match(nom, "^SupprimerTableauDe?([A-Z]\\w*)$")).Success && SorteEntiere(m.Groups[1].Value, out sorte)) {
-                List<uint> cles = Cles(valeurs[0]).ToList();
-                foreach (uint cle in cles) Verifier(cle, sorte);
-                foreach (uint cle in cles) fiches.Remove(cle);
+                foreach (uint cle in ClesVerifiees(valeurs[0], sorte)) fiches.Remove(cle);
                 return null;
             }
             if ((m = Regex.Match(nom, "^Supprimer(\\w+)$")).Success && parametres.Length == 1 && SorteEntiere(m.Groups[1].Value, out sorte) && SorteDeCle(parametres[0]) == sorte) {
@@ -76,9 +74,7 @@ namespace HpSvcWServeur {
                 return null;
             }
             if ((m = Regex.Match(nom, "^TrierTableauDe?([A-Z]\\w*)ParCle$")).Success && SorteEntiere(m.Groups[1].Value, out sorte)) {
-                List<uint> cles = Cles(valeurs[0]).ToList();
-                foreach (uint cle in cles) Verifier(cle, sorte);
-                return Tableau(retour, cles.OrderBy(cle => cle).Cast<object>());
+                return Tableau(retour, ClesVerifiees(valeurs[0], sorte).OrderBy(cle => cle).Cast<object>());
             }
             if (EstCreation(nom, parametres, out sorte, out genre)) {
                 Fiche fiche = new Fiche { Sorte = sorte };
@@ -119,9 +115,7 @@ namespace HpSvcWServeur {
             if ((m = Regex.Match(nom, "^(\\w+?)TableauDe?([A-Z]\\w*)$")).Success && parametres.Length == 1 && typeof(IList).IsAssignableFrom(retour)
                 && SorteEntiere(m.Groups[2].Value, out sorte) && champsConnus.Contains(sorte + "." + Norme(m.Groups[1].Value))) {
                 champ = Norme(m.Groups[1].Value);
-                List<uint> cles = Cles(valeurs[0]).ToList();
-                foreach (uint cle in cles) Verifier(cle, sorte);
-                return Tableau(retour, cles.Select(cle => Valeur(fiches[cle], champ)));
+                return Tableau(retour, ClesVerifiees(valeurs[0], sorte).Select(cle => Valeur(fiches[cle], champ)));
             }
             if (parametres.Length == 1 && ChampDe(nom, parametres[0], out sorte, out champ) && champsConnus.Contains(sorte + "." + champ))
                 return Convertir(Valeur(fiches[(uint)valeurs[0]], champ), retour);
@@ -231,6 +225,13 @@ namespace HpSvcWServeur {
 
         static IEnumerable<uint> Cles(object tableau) {
             return tableau == null ? Enumerable.Empty<uint>() : ((IEnumerable)tableau).Cast<uint>();
+        }
+
+        // The keys of an array, each checked before any is used.
+        List<uint> ClesVerifiees(object tableau, string sorte) {
+            List<uint> cles = Cles(tableau).ToList();
+            foreach (uint cle in cles) Verifier(cle, sorte);
+            return cles;
         }
 
         static object Tableau(Type type, IEnumerable<object> elements) {
