@@ -10,12 +10,17 @@ namespace HpSvcW.Tests {
         public readonly string Adresse;
 
         public ServeurFixture() {
-            TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
-            libre.Start();
-            Adresse = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
-            libre.Stop();
+            Adresse = AdresseLibre();
             serveur = new HpSvcWServeur.Serveur(Adresse);
             serveur.Demarrer();
+        }
+
+        public static string AdresseLibre() {
+            TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            string adresse = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
+            libre.Stop();
+            return adresse;
         }
 
         public BasicHttpBinding Liaison { get { return new BasicHttpBinding(); } }

@@ -61,8 +61,10 @@ namespace HpSvcWServeur {
             }
             contexte.Response.ContentType = "text/xml; charset=utf-8";
             contexte.Response.ContentLength64 = reponse.Length;
-            contexte.Response.OutputStream.Write(reponse, 0, reponse.Length);
-            contexte.Response.Close();
+            try {
+                contexte.Response.OutputStream.Write(reponse, 0, reponse.Length);
+                contexte.Response.Close();
+            } catch (Exception) { contexte.Response.Abort(); } // the caller went away before the answer
         }
 
         byte[] Traiter(string action, Stream corps) {
